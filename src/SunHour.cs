@@ -59,10 +59,10 @@ namespace Sun_Angle
         {
             // Noon elevation, e.g. 90 - 37.58 + 0 = 52.42 at an equinox.
             noonElev = 90 - latitude + declination;
-            double cosElevation = (sinDecl * sinLat)
+            double sinElevation = (sinDecl * sinLat)
                 + (cosDecl * cosLat * cosHA);
             // Asin gives the elevation directly since the sum is its sine.
-            elevation = Math.Asin(cosElevation) * toDegrees;
+            elevation = Math.Asin(sinElevation) * toDegrees;
             cosElev = Math.Cos(toRadians * elevation);
         }
 
