@@ -17,14 +17,14 @@ namespace Sun_Angle
         private bool needCalc = true;
         private const int dftMonth = 3;
         private const int dftDay = 21;
-        private const int dfthour = 12;
+        private const int dftHour = 12;
 
         private double latitude = 37.58;
         private double declination, noonElev;
         private int hourAngle;
         private double sinDecl, sinLat, cosDecl, cosLat, cosHA, cosElev;
 
-        private int month = dftMonth, day = dftDay, hour = dfthour;
+        private int month = dftMonth, day = dftDay, hour = dftHour;
         private const double toRadians = Math.PI / 180.0;
         private const double toDegrees = 180.0 / Math.PI;
 
@@ -76,7 +76,7 @@ namespace Sun_Angle
             azimuth = Math.Acos(cAzim) * toDegrees;
             // Acos only yields 0 to 180, so afternoon hours are mirrored into the western half,
             // e.g. 120 becomes 240.
-            if (hour > dfthour)
+            if (hour > dftHour)
             {
                 azimuth = 180 + (180 - azimuth);
             }
@@ -119,8 +119,8 @@ namespace Sun_Angle
             {
                 // Out-of-range hours fall back to noon; each hour from noon is 15 degrees, e.g. 15
                 // gives 45.
-                hour = (value >= 0 && value < 24) ? value : dfthour;
-                hourAngle = 15 * (hour - dfthour);
+                hour = (value >= 0 && value < 24) ? value : dftHour;
+                hourAngle = 15 * (hour - dftHour);
                 needCalc = true;
             }
             get
@@ -205,8 +205,8 @@ namespace Sun_Angle
         {
             DateTime tmpdate = new DateTime(DateTime.Now.Year, month, day);
             // Converts to a 12-hour display, e.g. 15 gives "3pm", 12 gives "12:00", 0 gives "0am".
-            string hrsp = ((hour < 13) ? hour : (hour - dfthour))
-                + ((hour == dfthour) ? ":00" : ((hour < dfthour) ? "am" : "pm"));
+            string hrsp = ((hour < 13) ? hour : (hour - dftHour))
+                + ((hour == dftHour) ? ":00" : ((hour < dftHour) ? "am" : "pm"));
             return hrsp;
         }
 
