@@ -196,18 +196,14 @@ namespace Sun_Angle
 
         public string getDate()
         {
-            DateTime tmpdate = new DateTime(DateTime.Now.Year, month, day);
-            string dsp = monthAbbrevs[month] + " " + day;
-            return dsp;
+            return monthAbbrevs[month] + " " + day;
         }
 
         public string getHour()
         {
-            DateTime tmpdate = new DateTime(DateTime.Now.Year, month, day);
             // Converts to a 12-hour display, e.g. 15 gives "3pm", 12 gives "12:00", 0 gives "0am".
-            string hrsp = ((hour < 13) ? hour : (hour - dftHour))
+            return ((hour < 13) ? hour : (hour - dftHour))
                 + ((hour == dftHour) ? ":00" : ((hour < dftHour) ? "am" : "pm"));
-            return hrsp;
         }
 
         private const string decFmt2 = "F2";
@@ -229,15 +225,12 @@ namespace Sun_Angle
 
         public override string ToString()
         {
-            string str =
-            getName() + ": Latitude " + latitude.ToString(decFmt2);
-            return str;
+            return getName() + ": Latitude " + latitude.ToString(decFmt2);
         }
 
         private string getName()
         {
-            string name = GetType().Name;
-            return name;
+            return GetType().Name;
         }
 
         private void fixDay()
